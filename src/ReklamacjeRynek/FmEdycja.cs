@@ -318,17 +318,16 @@ namespace SelroTro.ReklamacjeRynek
 			// A new complaint has no loaded status, so plain saving stores it as "T"; an existing
 			// one keeps the status read in WypelnijPola, so saving never changes accept or reject
 			// state.
-			ZapiszEdytuj(status ?? "T");
+			if (!ZapiszEdytuj(status ?? "T")) return;
 			DialogResult = DialogResult.OK;
 			Close();
 		}
 
 		/// <summary>
 		/// Creates the record when reklamacjaId is 0 and stores the new id, otherwise updates it.
-		/// On failure it shows message 702 and returns, but the calling buttons still set OK and
-		/// close the form, so a failed save is not reported through DialogResult.
+		/// On failure it shows message 702 and returns false, and the calling buttons stop there.
 		/// </summary>
-		private void ZapiszEdytuj(string status = "T")
+		private bool ZapiszEdytuj(string status = "T")
 		{
 			if (reklamacjaId == 0) {
 				// The quantity is sent as decimal parsed from the control text here, while the
@@ -338,20 +337,21 @@ namespace SelroTro.ReklamacjeRynek
 				// so a later save tries to create again.
 				if (reklamacjaId == 0) {
 					Teksty.Blad(702);
-					return;
+					return false;
 				}
 			} else {
 				if (!_zwReklamacje.EdytujReklamacjeRynek(reklamacjaId, edNumerFabryczny.Text, edMarka.Text, edModel.Text, edRokProdukcji.Text, edNumerNadwozia.Text, edNumerSilnika.Text, edWarsztatMontaz.Text, edAdresMontaz.Text, edMontazData.Value, (int)edLicznikMontaz.Value, edWarsztatDemontaz.Text, edAdresDemontaz.Text, edDemontazData.Value, (int)edLicznikDemontaz.Value, edOpisWady.Text, edWykrycieWady.Text, edUwagiKontrahenta.Text, rbWymiana.Checked ? "W" : "K", edKoszty.Text.ToDecimal(), cbCzyMontowane.Checked ? "T" : "N", edUwagiOperatora.Text, edTermin.Value, (int)edIlosc.Value, status)) {
 					Teksty.Blad(702);
-					return;
+					return false;
 				}
 			}
+			return true;
 		}
 
 		private void btZatwierdz_Click(object sender, System.EventArgs e)
 		{
 			if (Teksty.Pytanie(2052) != DialogResult.Yes) return;
-			ZapiszEdytuj("Z");
+			if (!ZapiszEdytuj("Z")) return;
 			DialogResult = DialogResult.OK;
 			Close();
 		}
@@ -359,7 +359,7 @@ namespace SelroTro.ReklamacjeRynek
 		private void btOdrzuc_Click(object sender, System.EventArgs e)
 		{
 			if (Teksty.Pytanie(2054) != DialogResult.Yes) return;
-			ZapiszEdytuj("O");
+			if (!ZapiszEdytuj("O")) return;
 			DialogResult = DialogResult.OK;
 			Close();
 		}
@@ -381,9 +381,8 @@ namespace SelroTro.ReklamacjeRynek
 		private void btDrukuj_Click(object sender, EventArgs e)
 		{
 			if (Teksty.Pytanie(2055) != DialogResult.Yes) return;
-			// Saves with the default status "T" before printing, so printing a complaint that was
-			// loaded as accepted or rejected writes it back as "T".
-			ZapiszEdytuj();
+			// Saves with the loaded status before printing, so printing keeps accept or reject state.
+			if (!ZapiszEdytuj(status ?? "T")) return;
 			if (!_zwReklamacje.DrukujReklamacjeRynek(reklamacjaId, CLOgolne.NazwaKomputera, CLUzytkownik.Uzytkownik.Uzyt_id)) {
 				Teksty.Blad(702);
 				return;
