@@ -8,8 +8,8 @@ namespace SelroTro.Zwrotnica {
 	/// Reads and writes market complaints. Any failure gives an empty table, 0 or false.
 	/// </summary>
 	public class ZWReklamacje {
-		// Each save stores the complaint's state in the history; the statement that saves
-		// appends this one to its "r AS (... RETURNING *)".
+		// Each save also writes the saved state as one history row: this part follows the save's
+		// "WITH r AS (... RETURNING *)", so both run as one statement.
 		private const string ZapiszHistorie = @"
 			INSERT INTO reklamacje_rynek_historia (rekl_id, data_modyfikacji, ilosc, opis_wady, status, uwagi, uwagi_operator, wykrycie_wady, wymiana_korekta)
 			SELECT rekl_id, now(), ilosc, opis_wady, status, uwagi, uwagi_operator, wykrycie_wady, wymiana_korekta FROM r
