@@ -46,9 +46,9 @@ namespace SelroTro.ReklamacjeRynek.Tests {
 				Assert.Equal("Zaakceptowana", Tekst(okno, "lbStatus"));
 				Assert.Equal("Przed wydrukiem", Tekst(okno, "edOpisWady"));
 			}
-			Assert.Equal("Z", CLBaza.Wartosc("SELECT status FROM reklamacje_rynek WHERE rekl_id = @p0", id));
-			Assert.Equal(Uzytkownik(), CLBaza.Wartosc("SELECT uzyt_wydrukowal FROM reklamacje_rynek WHERE rekl_id = @p0", id));
-			Assert.Equal(1, CLBaza.Wartosc("SELECT count(*) FROM reklamacje_rynek WHERE rekl_id = @p0 AND data_wydruku > now() - interval '1 minute'", id).ToInt());
+			Assert.Equal("Z", Kolumna(id, "status"));
+			Assert.Equal(Uzytkownik(), Kolumna(id, "uzyt_wydrukowal"));
+			Assert.Equal(1, Kolumna(id, "count(*) FILTER (WHERE data_wydruku > now() - interval '1 minute')").ToInt());
 			string numer = "RR/" + id + "/" + DateTime.Now.Year;
 			string naklejka = null;
 			for (int i = 0; i < 60 && naklejka == null; i++) {
@@ -67,7 +67,7 @@ namespace SelroTro.ReklamacjeRynek.Tests {
 				Assert.Equal(new[] { "Pytanie", "Błąd" }, Kliknij(okno, "btDrukuj", DialogResult.Yes));
 				Assert.False(okno.IsDisposed);
 			}
-			Assert.Equal(DBNull.Value, CLBaza.Wartosc("SELECT data_wydruku FROM reklamacje_rynek WHERE rekl_id = @p0", id));
+			Assert.Equal(DBNull.Value, Kolumna(id, "data_wydruku"));
 		}
 	}
 }

@@ -55,6 +55,13 @@ namespace SelroTro.ReklamacjeRynek.Tests {
 			}
 		}
 
+		/// <summary>
+		/// One value of the stored complaint.
+		/// </summary>
+		public static object Kolumna(int id, string kolumna) {
+			return CLBaza.Wartosc("SELECT " + kolumna + " FROM reklamacje_rynek WHERE rekl_id = @p0", id);
+		}
+
 		public static T Pole<T>(FmEdycja okno, string nazwa) {
 			return (T)typeof(FmEdycja).GetField(nazwa, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(okno);
 		}

@@ -6,10 +6,6 @@ using static SelroTro.ReklamacjeRynek.Tests.Pomoc;
 
 namespace SelroTro.ReklamacjeRynek.Tests {
 	public class ZapisTests {
-		static object Kolumna(int id, string kolumna) {
-			return CLBaza.Wartosc("SELECT " + kolumna + " FROM reklamacje_rynek WHERE rekl_id = @p0", id);
-		}
-
 		static int Historia(int id) {
 			return CLBaza.Wartosc("SELECT count(*) FROM reklamacje_rynek_historia WHERE rekl_id = @p0", id).ToInt();
 		}
