@@ -729,6 +729,11 @@ namespace SelroTro.ReklamacjeRynek
 			// edIlosc
 			// 
 			this.edIlosc.Location = new System.Drawing.Point(509, 86);
+			this.edIlosc.Maximum = new decimal(new int[] {
+            2147483647,
+            0,
+            0,
+            0});
 			this.edIlosc.Name = "edIlosc";
 			this.edIlosc.Size = new System.Drawing.Size(130, 20);
 			this.edIlosc.TabIndex = 63;

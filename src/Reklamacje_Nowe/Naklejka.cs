@@ -35,14 +35,12 @@ namespace SelroTro.Reklamacje_Nowe {
 			pd.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(pdDruk_PrintPage);
 			pd.DocumentName = "Naklejka";
 			try {
-				// Print errors such as an unknown printer name are swallowed, so the caller never
-				// learns whether a label came out.
+				// Print errors such as an unknown printer name reach the caller.
 				pd.Print();
 			}
-			catch {
-
+			finally {
+				pd.Dispose();
 			}
-			pd.Dispose();
 		}
 
 		private void pdDruk_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs PPEArgs) {

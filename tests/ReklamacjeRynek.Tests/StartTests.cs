@@ -8,10 +8,10 @@ using static SelroTro.ReklamacjeRynek.Tests.Pomoc;
 namespace SelroTro.ReklamacjeRynek.Tests {
 	public class StartTests {
 		[Theory]
-		[InlineData(null, "DETAL")]
-		[InlineData("AUTO-MOT", "AUTO-MOT")]
-		public void NowaReklamacjaPokazujeDaneSprzedazy(string klient, string pokazany) {
-			using (FmEdycja okno = Otworz(0, Pozycja(klient), 2)) {
+		[InlineData(null, "DETAL", 2)]
+		[InlineData("AUTO-MOT", "AUTO-MOT", 150)]
+		public void NowaReklamacjaPokazujeDaneSprzedazy(string klient, string pokazany, int ilosc) {
+			using (FmEdycja okno = Otworz(0, Pozycja(klient), ilosc)) {
 				Assert.Equal("Nowa", Tekst(okno, "lbNumerRekl"));
 				Assert.Equal("W trakcie", Tekst(okno, "lbStatus"));
 				Assert.Equal("FV/100/2026", Tekst(okno, "lbNumerDokumentu"));
@@ -20,7 +20,7 @@ namespace SelroTro.ReklamacjeRynek.Tests {
 				Assert.Equal("Klocki hamulcowe", Tekst(okno, "lbArtNazwa"));
 				Assert.Equal(pokazany, Tekst(okno, "lbKontrahent"));
 				Assert.Equal("DOSTAWCA", Tekst(okno, "lbDostawca"));
-				Assert.Equal(2, Pole<NumericUpDown>(okno, "edIlosc").Value);
+				Assert.Equal(ilosc, Pole<NumericUpDown>(okno, "edIlosc").Value);
 				Assert.Equal(CLBaza.Wartosc("SELECT nazwisko || ' ' || imie FROM uzytkownicy WHERE uzyt_id = @p0", Uzytkownik()), Tekst(okno, "lbUtworzyl"));
 				// The deadline is the first working day from 14 days ahead on.
 				DateTime termin = Pole<DateTimePicker>(okno, "edTermin").Value.Date;
