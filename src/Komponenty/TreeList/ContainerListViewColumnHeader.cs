@@ -11,7 +11,7 @@ namespace SelroTro.Komponenty.TreeList {
 	public class ContainerListViewColumnHeader {
 		public string Text { get; set; }
 		public int Width { get; set; }
-		public bool Visible { get; set; } = true;
+		public bool Visible { get; set; }
 		public object Tag { get; set; }
 		public object CustomSortTag { get; set; }
 		public SortOrder InternalSortOrder { get; set; }
