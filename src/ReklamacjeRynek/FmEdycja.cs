@@ -200,7 +200,8 @@ namespace SelroTro.ReklamacjeRynek
 			// Moves the deadline forward one day at a time until CLOgolne.DzienWolny reports a
 			// working day, so a date 14 days ahead that lands on a day off shifts to the next
 			// working day.
-			for (; CLOgolne.DzienWolny(dt, false); dt = dt.AddDays(1)) {}
+			while (CLOgolne.DzienWolny(dt, false))
+				dt = dt.AddDays(1);
 			edTermin.Value = dt;
 			lbUtworzyl.Text = CLUzytkownik.Uzytkownik.NazwiskoImie;
 		}
