@@ -227,7 +227,7 @@ namespace SelroTro.ReklamacjeRynek
 			edWarsztatDemontaz.Text = r["demontaz_warsztat"].ToString();
 			// Only "T" counts as fitted; any other value, including empty, leaves the box
 			// unchecked.
-			cbCzyMontowane.Checked = r["czy_montowane"].ToString() == "T" ? true : false;
+			cbCzyMontowane.Checked = r["czy_montowane"].ToString() == "T";
 			edNumerSilnika.Text = r["numer_silnika"].ToString();
 			edNumerNadwozia.Text = r["numer_nadwozia"].ToString();
 			edRokProdukcji.Text = r["rok_produkcji"].ToString();
