@@ -214,7 +214,8 @@ namespace SelroTro.ReklamacjeRynek
 			DataRow r = dt.Rows[0];
 			// The raw status code is kept in the status field so plain saving can write it back
 			// unchanged.
-			lbStatus.Text = FmReklamacjeRynek.StatusReklRyn(status = r["status"].ToString());
+			status = r["status"].ToString();
+			lbStatus.Text = FmReklamacjeRynek.StatusReklRyn(status);
 			edNumerFabryczny.Text = r["numer_fabryczny"].ToString();
 			edOpisWady.Text = r["opis_wady"].ToString();
 			edUwagiKontrahenta.Text = r["uwagi"].ToString();
