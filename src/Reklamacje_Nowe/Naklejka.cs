@@ -1,8 +1,8 @@
 namespace SelroTro.Reklamacje_Nowe {
 	/// <summary>
 	/// Prints one label with four centred lines, in the order company name, protocol number,
-	/// customer short name and index prefix. Each line sits in a 200-wide box, 30 units below the
-	/// last.
+	/// customer short name, and article prefix with index. Each line sits in a 200-wide box, 30
+	/// units below the last.
 	/// </summary>
 	public class Naklejka {
 		#region CtlDrukuj
